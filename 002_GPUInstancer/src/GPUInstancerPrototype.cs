@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace GPUInstancer
+{
+    /// <summary>
+    /// What a manager draws instances of.
+    /// </summary>
+    public class GPUInstancerPrototype : ScriptableObject
+    {
+    }
+}
