@@ -17,7 +17,8 @@ namespace UnityEngine
         {
             this.name = name;
             scene = SceneManager.GetActiveScene();
-            transform = AddComponent<Transform>();
+            transform = new Transform { gameObject = this };
+            components.Add(transform);
         }
 
         public Transform transform { get; }
