@@ -161,7 +161,7 @@ public class GPUIAnimationEvent : UnityEvent<GPUICrowdPrefab, float, int, string
 		// passed.
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -176,7 +176,7 @@ public class GPUIAnimationEvent : UnityEvent<GPUICrowdPrefab, float, int, string
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(prototype);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(animationClip);
 		IntPtr exceptionPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GPUICrowdPrototype_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GPUICrowdPrototype_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
 		// Turns a native exception reported by the call into a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}

@@ -67,6 +67,16 @@ public static class GPUICrowdUtility
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
         private static readonly nint NativeMethodInfoPtr__SetCrowdPrefabPrototypes_b__0_Internal_Boolean_GPUInstancerPrototype_0;
 
+        static __c__DisplayClass5_0()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<GPUInstancer.CrowdAnimations.GPUICrowdUtility.__c__DisplayClass5_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("GPUInstancer.CrowdAnimations.dll", "GPUInstancer.CrowdAnimations", "GPUICrowdUtility"), "<>c__DisplayClass5_0");
+            var classPtr = Il2CppInterop.Runtime.Il2CppClassPointerStore<GPUInstancer.CrowdAnimations.GPUICrowdUtility.__c__DisplayClass5_0>.NativeClassPtr;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeFieldInfoPtr_go = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "go");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663451);
+            NativeMethodInfoPtr__SetCrowdPrefabPrototypes_b__0_Internal_Boolean_GPUInstancerPrototype_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663452);
+        }
+
         /// <summary>
         /// Allocates a fresh native object of this class, wraps it through the pointer constructor,
         /// and then runs the native parameterless constructor on it, because allocation alone does
@@ -119,6 +129,27 @@ public static class GPUICrowdUtility
     private static readonly System.IntPtr NativeMethodInfoPtr_IsShaderInstanced_Public_Static_Boolean_Shader_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_GenerateInstancedShadersForGameObject_Public_Static_Void_GPUInstancerPrototype_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_FindDeepChild_Public_Static_Transform_Transform_String_0;
+
+    /// <summary>
+    /// Finds the native class, runs its class initializer and resolves each method handle by its
+    /// metadata token, before any wrapper below runs.
+    /// </summary>
+    static GPUICrowdUtility()
+    {
+        var classPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("GPUInstancer.CrowdAnimations.dll", "GPUInstancer.CrowdAnimations", "GPUICrowdUtility");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_SetAnimationData_Public_Static_Void_GPUICrowdRuntimeData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663440);
+        NativeMethodInfoPtr_SetAppendBuffers_Public_Static_Void_GPUICrowdRuntimeData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663441);
+        NativeMethodInfoPtr_SetMeshUVs_Public_Static_Void_GPUICrowdRuntimeData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663442);
+        NativeMethodInfoPtr_GenerateMeshWithUVs_Public_Static_Mesh_Mesh_GPUISkinnedMeshData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663443);
+        NativeMethodInfoPtr_ReadBakedBoneDataFromTexture_Public_Static_Void_GPUICrowdPrototype_GPUICrowdRuntimeData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663444);
+        NativeMethodInfoPtr_SetCrowdPrefabPrototypes_Public_Static_Void_GameObject_List_1_GPUInstancerPrototype_List_1_GameObject_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663445);
+        NativeMethodInfoPtr_GenerateCrowdPrototype_Public_Static_GPUICrowdPrototype_GameObject_Boolean_Boolean_GPUICrowdPrototype_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663446);
+        NativeMethodInfoPtr_GenerateCrowdAnimationData_Public_Static_GPUICrowdAnimationData_GPUICrowdPrototype_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663447);
+        NativeMethodInfoPtr_IsShaderInstanced_Public_Static_Boolean_Shader_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663448);
+        NativeMethodInfoPtr_GenerateInstancedShadersForGameObject_Public_Static_Void_GPUInstancerPrototype_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663449);
+        NativeMethodInfoPtr_FindDeepChild_Public_Static_Transform_Transform_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663450);
+    }
 
     /// <summary>
     /// Forwards runtimeData as the single argument to the native method and returns nothing.

@@ -1,8 +1,10 @@
 /*
- * Stand-in for Il2CppSystem.Object of Il2CppInterop: the managed proxy of an object that lives in
- * the game's IL2CPP runtime. It keeps the native pointer that it wraps.
+ * Stand-in for Il2CppSystem.Object, Il2CppSystem.ValueType and Il2CppSystem.Collections.IEnumerator
+ * of Il2CppInterop: managed proxies of objects that live in the game's IL2CPP runtime. Each keeps
+ * the native pointer that it wraps and joins the object pool under it.
  */
 using System;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem
 {
@@ -10,9 +12,33 @@ namespace Il2CppSystem
     {
         public Object(IntPtr pointer)
         {
-            Pointer = pointer;
+            Attach(pointer);
         }
 
-        public IntPtr Pointer { get; }
+        public IntPtr Pointer { get; private set; }
+
+        internal void Attach(IntPtr pointer)
+        {
+            Pointer = pointer;
+            if (pointer != IntPtr.Zero)
+                Il2CppObjectPool.Add(this);
+        }
+    }
+
+    public class ValueType : Object
+    {
+        public ValueType(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
+
+namespace Il2CppSystem.Collections
+{
+    public class IEnumerator : Object
+    {
+        public IEnumerator(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }

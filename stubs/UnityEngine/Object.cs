@@ -1,8 +1,10 @@
 /*
  * Stand-in for the Unity engine: UnityEngine.Object, the base of every engine object, with its
- * name and the bool test that scripts use ("if (manager)"). Engine objects are IL2CPP objects.
+ * name and the bool test that scripts use ("if (manager)"). Engine objects are IL2CPP objects: one
+ * made by managed code gets its native object in the runtime stand-in.
  */
 using System;
+using Il2CppInterop.Runtime;
 
 namespace UnityEngine
 {
@@ -10,6 +12,8 @@ namespace UnityEngine
     {
         public Object() : base(IntPtr.Zero)
         {
+            Type type = GetType();
+            Attach(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass(type.Assembly.GetName().Name + ".dll", type.Namespace ?? "", type.Name)));
         }
 
         public Object(IntPtr pointer) : base(pointer)

@@ -1,0 +1,23 @@
+/*
+ * Wraps the native baked animation data of a crowd prototype, passed to the native side by pointer and
+ * handed back through the object pool. The static constructor finds the native class and runs
+ * its class initializer; the pointer constructor wraps an existing native object.
+ */
+using System;
+using Il2CppInterop.Runtime;
+
+namespace GPUInstancer.CrowdAnimations
+{
+    public class GPUICrowdAnimationData : Il2CppSystem.Object
+    {
+        static GPUICrowdAnimationData()
+        {
+            Il2CppClassPointerStore<GPUICrowdAnimationData>.NativeClassPtr = IL2CPP.GetIl2CppClass("GPUInstancer.CrowdAnimations.dll", "GPUInstancer.CrowdAnimations", "GPUICrowdAnimationData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GPUICrowdAnimationData>.NativeClassPtr);
+        }
+
+        public GPUICrowdAnimationData(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
