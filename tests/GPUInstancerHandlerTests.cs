@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
@@ -79,6 +81,36 @@ namespace GPUInstancer.Tests
 
             Assert.Empty(props.instanceMatrices);
             Assert.Empty(Drawn(details, grass));
+        }
+
+        [Fact]
+        public void DeactivatingTheObjectUnregistersEverythingAndReactivatingRegistersItAgain()
+        {
+            GPUInstancerPrefabManager props = Manager("Prop Manager");
+            GPUInstancerPrefabManager details = Manager("Detail Manager", withProxy: true);
+            GPUInstancerHandler handler = Handler(new Vector3(1f, 0f, 0f));
+            handler.gameObject.SetActive(true);
+
+            handler.gameObject.SetActive(false);
+            Assert.Empty(props.instanceMatrices);
+            Assert.Empty(Drawn(details, grass));
+
+            handler.gameObject.SetActive(true);
+            Assert.Equal(new[] { At(1f, 0f, 0f) }, props.instanceMatrices[rock]);
+            Assert.Equal(new[] { At(1f, 0f, 1f), At(2f, 0f, 2f) }, Drawn(details, grass));
+        }
+
+        [Fact]
+        public async Task RegistrationThatThrowsWithoutAPropManagerDoesNotStallLaterHandlers()
+        {
+            Handler(new Vector3(1f, 0f, 0f)).gameObject.SetActive(true);
+            Assert.Contains("NullReferenceException", log.ToString());
+
+            GPUInstancerPrefabManager props = Manager("Prop Manager");
+            GPUInstancerHandler handler = Handler(new Vector3(2f, 0f, 0f));
+
+            await Task.Run(() => handler.gameObject.SetActive(true)).WaitAsync(TimeSpan.FromSeconds(10));
+            Assert.Equal(new[] { At(2f, 0f, 0f) }, props.instanceMatrices[rock]);
         }
 
         [Fact]

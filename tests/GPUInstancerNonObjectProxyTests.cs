@@ -53,6 +53,25 @@ namespace GPUInstancer.Tests
         }
 
         [Fact]
+        public void DeregisteringFindsInstancesInAnyOrderAndRegisteringGrowsWhenNoFreeSlotLiesAhead()
+        {
+            proxy.RegisterDetail(Grass(At(0f, 0f, 0f)));
+            List<Matrix4x4> fill = new List<Matrix4x4>();
+            for (int i = 1; i <= 7; i++)
+                fill.Add(At(i, 0f, 0f));
+            proxy.RegisterDetail(Grass(fill.ToArray()));
+
+            proxy.DeregisterDetail(Grass(At(2f, 0f, 0f), At(1f, 0f, 0f)));
+            proxy.SetupRenders();
+            Assert.Equal(Matrix4x4.zero, manager.instanceMatrices[grass][1]);
+            Assert.Equal(Matrix4x4.zero, manager.instanceMatrices[grass][2]);
+
+            proxy.RegisterDetail(Grass(At(8f, 0f, 0f), At(9f, 0f, 0f), At(10f, 0f, 0f)));
+            proxy.SetupRenders();
+            Assert.Contains(At(10f, 0f, 0f), manager.instanceMatrices[grass]);
+        }
+
+        [Fact]
         public void ClearDetailsDropsTheBuffersAndMarksThemDirty()
         {
             proxy.RegisterDetail(Grass(At(1f, 0f, 0f), At(2f, 0f, 0f)));

@@ -53,7 +53,7 @@ namespace GPUInstancer
 
         private Thread workerThread = null;
 
-        private static bool instancerThreadLocked = false;
+        private static readonly object instancerThreadLock = new object();
 
 #if ODIN_INSPECTOR
         [Button]
@@ -143,17 +143,16 @@ namespace GPUInstancer
 
             prefabList = gameObject.GetComponentsInChildren<GPUInstancerPrefab>(true);
 
-            if (workerThread == null)
+            Thread previousThread = workerThread;
+            workerThread = new Thread(() =>
             {
-                workerThread = new Thread(() =>
-                {
-                    ThreadedRenderSetup(prefabList);
-                });
+                previousThread?.Join();
+                ThreadedRenderSetup(prefabList);
+            });
 
-                workerThread.Start();
+            workerThread.Start();
 
-                StartCoroutine(WaitForThread(workerThread));
-            }
+            StartCoroutine(WaitForThread(workerThread));
         }
 
 
@@ -162,17 +161,16 @@ namespace GPUInstancer
             if (prefabList == null)
                 return;
 
-            if (workerThread == null)
+            Thread previousThread = workerThread;
+            workerThread = new Thread(() =>
             {
-                workerThread = new Thread(() =>
-                {
-                    ThreadedRenderCleanup(prefabList);
-                });
+                previousThread?.Join();
+                ThreadedRenderCleanup(prefabList);
+            });
 
-                workerThread.Start();
+            workerThread.Start();
 
-                StartCoroutine(WaitForThread(workerThread, true));
-            }
+            prefabManager.StartCoroutine(WaitForThread(workerThread, true));
         }
 
         public void RemovePrefab( GPUInstancerPrefab instancePrefab, bool enableRenders = false )
@@ -215,23 +213,20 @@ namespace GPUInstancer
             {
                 System.Diagnostics.Stopwatch sw = System.Diagnostics.Stopwatch.StartNew();
 
-                while (instancerThreadLocked)
-                {
-                    Thread.Sleep(500);
-                }
-
-                instancerThreadLocked = true;
-                GPUInstancerAPI.RegisterPrefabInstanceList(prefabManager, list);
-                instancerThreadLocked = false;
+                lock (instancerThreadLock)
+                    GPUInstancerAPI.RegisterPrefabInstanceList(prefabManager, list);
 
                 if (nonObjectManager)
                 {
-                    while (nonObjectManagerProxy.bufferBusy)
+                    lock (nonObjectManagerProxy)
                     {
-                        Thread.Sleep(500);
-                    }
+                        while (nonObjectManagerProxy.bufferBusy)
+                        {
+                            Thread.Sleep(500);
+                        }
 
-                    nonObjectManagerProxy.RegisterDetail(nonObjectInstances);
+                        nonObjectManagerProxy.RegisterDetail(nonObjectInstances);
+                    }
                 }
 
                 if (debugThreads)
@@ -252,23 +247,20 @@ namespace GPUInstancer
             {
                 System.Diagnostics.Stopwatch sw = System.Diagnostics.Stopwatch.StartNew();
 
-                while (instancerThreadLocked)
-                {
-                    Thread.Sleep(500);
-                }
-
-                instancerThreadLocked = true;
-                GPUInstancerAPI.UnregisterPrefabInstanceList(prefabManager, list);
-                instancerThreadLocked = false;
+                lock (instancerThreadLock)
+                    GPUInstancerAPI.UnregisterPrefabInstanceList(prefabManager, list);
 
                 if (nonObjectManager)
                 {
-                    while (nonObjectManagerProxy.bufferBusy)
+                    lock (nonObjectManagerProxy)
                     {
-                        Thread.Sleep(500);
-                    }
+                        while (nonObjectManagerProxy.bufferBusy)
+                        {
+                            Thread.Sleep(500);
+                        }
 
-                    nonObjectManagerProxy.DeregisterDetail(nonObjectInstances);
+                        nonObjectManagerProxy.DeregisterDetail(nonObjectInstances);
+                    }
                 }
 
                 if (debugThreads)
@@ -290,7 +282,8 @@ namespace GPUInstancer
                 yield return new WaitForEndOfFrame();
             }
 
-            workerThread = null;
+            if (workerThread == targetThread)
+                workerThread = null;
 
             GPUInstancerAPI.InitializeGPUInstancer(prefabManager, true);
 
@@ -304,7 +297,7 @@ namespace GPUInstancer
                 nonObjectManagerProxy.UpdateRenders();
             }
 
-            if (disposeList)
+            if (disposeList && workerThread == null)
                 prefabList = null;
         }
     }

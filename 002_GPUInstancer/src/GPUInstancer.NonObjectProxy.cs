@@ -61,7 +61,7 @@ namespace GPUInstancer
 
                 for (int i = 0; i < newDescriptor.instances.Count; i++)
                 {
-                    if (c >= existingDescriptor.instances.Count)
+                    if (existingDescriptor.instances.IndexOf(Matrix4x4.zero, c) < 0)
                     {
                         IncreaseBuffer(existingDescriptor.instances, bufferSize / 2);
                         bufferDirty = true;
@@ -96,15 +96,13 @@ namespace GPUInstancer
 
                 if (existingDescriptor != null)
                 {
-                    int c = 0;
                     for (int i = 0; i < newDescriptor.instances.Count; i++)
                     {
-                        for (int n = c; n < existingDescriptor.instances.Count; n++)
+                        for (int n = 0; n < existingDescriptor.instances.Count; n++)
                         {
                             if (existingDescriptor.instances[n].Equals(newDescriptor.instances[i]))
                             {
                                 existingDescriptor.instances[n] = Matrix4x4.zero;
-                                c = n + 1;
 
                                 break;
                             }

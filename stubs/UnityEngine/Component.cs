@@ -1,7 +1,7 @@
 /*
  * Stand-in for the Unity engine: Component, Behaviour, MonoBehaviour and Renderer. A script's
  * Awake, OnEnable and OnDisable are found by name, as the engine finds them, and a coroutine is
- * stepped at once until it ends.
+ * stepped at once until it ends; as in the engine, one can't be started on an inactive object.
  */
 using System;
 using System.Collections;
@@ -117,6 +117,12 @@ namespace UnityEngine
 
         public void StartCoroutine(IEnumerator routine)
         {
+            if (!gameObject.activeInHierarchy)
+            {
+                Debug.LogError("Coroutine couldn't be started because the game object '" + name + "' is inactive!");
+                return;
+            }
+
             while (routine.MoveNext())
             {
                 if (routine.Current is IEnumerator nested)
