@@ -121,13 +121,13 @@ public abstract class GPUICrowdAPI : Il2CppSystem.Object
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(animationClip);
 		// The runtime returns even a primitive result as a boxed object pointer, so the float has
 		// to be recovered from that box.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnimationTime_Public_Static_Single_GPUICrowdPrefab_AnimationClip_0, IntPtr.Zero, (void**)ptr, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnimationTime_Public_Static_Single_GPUICrowdPrefab_AnimationClip_0, IntPtr.Zero, (void**)ptr, out exc);
 		// Checked before unboxing, because after a native exception the returned pointer should
 		// not be read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Unboxing yields the address of the float inside the box, which is dereferenced; for
 		// example, a boxed 2.5 reads back as 2.5f.
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(float*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3433165, XrefRangeEnd = 3433188, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -178,11 +178,11 @@ public abstract class GPUICrowdAPI : Il2CppSystem.Object
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(prototypeGameObject);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(animationData);
 		// The raw result is an object pointer and may be zero.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DefineGameObjectAsCrowdPrototypeAtRuntime_Public_Static_GPUICrowdPrototype_GPUICrowdManager_GameObject_GPUICrowdAnimationData_0, IntPtr.Zero, (void**)ptr, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DefineGameObjectAsCrowdPrototypeAtRuntime_Public_Static_GPUICrowdPrototype_GPUICrowdManager_GameObject_GPUICrowdAnimationData_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer becomes null; any other pointer is wrapped as a managed
 		// GPUICrowdPrototype through Il2CppObjectPool.
-		return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<GPUICrowdPrototype>(intPtr) : null;
+		return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<GPUICrowdPrototype>(result) : null;
 	}
 
 	/// <summary>

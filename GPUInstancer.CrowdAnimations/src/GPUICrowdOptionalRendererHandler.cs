@@ -46,19 +46,18 @@ public class GPUICrowdOptionalRendererHandler : MonoBehaviour
 		{
 			// The field address is the native object pointer plus the offset the runtime reports
 			// for `_crowPrefab`.
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__crowPrefab);
-			nint val = IntPtr.Zero;
-			val = *(IntPtr*)num;
+			nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__crowPrefab);
+			nint value = *(IntPtr*)field;
 			// A zero pointer means no prefab is assigned. Any other value is wrapped through
 			// `Il2CppObjectPool` rather than by constructing a new wrapper here.
-			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GPUICrowdPrefab>(val);
+			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GPUICrowdPrefab>(value);
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the GC write barrier instead of a raw pointer write, so the collector
 			// learns about the new reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__crowPrefab), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__crowPrefab), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -69,12 +68,12 @@ public class GPUICrowdOptionalRendererHandler : MonoBehaviour
 		// The result is discarded. The same conversion is repeated as an argument on the next
 		// line.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint returnValue;
-		// The null argument list matches the parameterless native method. `returnValue` receives a
+		nint exception;
+		// The null argument list matches the parameterless native method. `exception` receives a
 		// pointer to any exception the native code raised.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
-		// If `returnValue` is non-zero, this rethrows the native exception on the managed side.
-		Il2CppException.RaiseExceptionIfNecessary(returnValue);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		// If `exception` is non-zero, this rethrows the native exception on the managed side.
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -82,10 +81,10 @@ public class GPUICrowdOptionalRendererHandler : MonoBehaviour
 	public unsafe void OnEnable()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint returnValue;
+		nint exception;
 		// Runs the native enable logic with the same invoke-then-check pattern as `Awake`.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
-		Il2CppException.RaiseExceptionIfNecessary(returnValue);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -93,10 +92,10 @@ public class GPUICrowdOptionalRendererHandler : MonoBehaviour
 	public unsafe void OnDisable()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint returnValue;
+		nint exception;
 		// Runs the native disable logic. Any native exception surfaces from the following line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
-		Il2CppException.RaiseExceptionIfNecessary(returnValue);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -104,10 +103,10 @@ public class GPUICrowdOptionalRendererHandler : MonoBehaviour
 	public unsafe void SetupOptionalRenderer()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint returnValue;
+		nint exception;
 		// Forwards to the native `SetupOptionalRenderer`, which takes no arguments.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupOptionalRenderer_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
-		Il2CppException.RaiseExceptionIfNecessary(returnValue);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupOptionalRenderer_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(61)]
@@ -115,9 +114,9 @@ public class GPUICrowdOptionalRendererHandler : MonoBehaviour
 	public unsafe GPUICrowdOptionalRendererHandler()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GPUICrowdOptionalRendererHandler>.NativeClassPtr))
 	{
-		nint returnValue;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
-		Il2CppException.RaiseExceptionIfNecessary(returnValue);
+		nint exception;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static GPUICrowdOptionalRendererHandler()

@@ -86,11 +86,11 @@ public static class GPUICrowdUtility
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 3991, RefRangeEnd = 6096, XrefRangeStart = 3991, XrefRangeEnd = 6096, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe __c__DisplayClass5_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<GPUInstancer.CrowdAnimations.GPUICrowdUtility.__c__DisplayClass5_0>.NativeClassPtr))
         {
-            var it = System.IntPtr.Zero;
+            var exception = System.IntPtr.Zero;
             // The argument list is null because the native constructor takes no parameters; any
             // exception pointer it leaves in it is rethrown on the next line.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GPUInstancer.CrowdAnimations.GPUICrowdUtility.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out it);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(it);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GPUInstancer.CrowdAnimations.GPUICrowdUtility.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -104,13 +104,13 @@ public static class GPUICrowdUtility
             // The result is discarded; the call only checks that this wrapper is not null before
             // the argument is prepared.
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(p);
-            var it = System.IntPtr.Zero;
-            var intPtr1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GPUInstancer.CrowdAnimations.GPUICrowdUtility.__c__DisplayClass5_0.NativeMethodInfoPtr__SetCrowdPrefabPrototypes_b__0_Internal_Boolean_GPUInstancerPrototype_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&intPtr, out it);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(it);
+            var argument = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(p);
+            var exception = System.IntPtr.Zero;
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GPUInstancer.CrowdAnimations.GPUICrowdUtility.__c__DisplayClass5_0.NativeMethodInfoPtr__SetCrowdPrefabPrototypes_b__0_Internal_Boolean_GPUInstancerPrototype_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&argument, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The invoke returns a boxed bool, so il2cpp_object_unbox yields the address of the
             // value inside the box, which is then read as a bool.
-            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr1);
+            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -158,14 +158,14 @@ public static class GPUICrowdUtility
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 3434791, RefRangeEnd = 3434792, XrefRangeStart = 3434619, XrefRangeEnd = 3434791, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void SetAnimationData(GPUICrowdRuntimeData runtimeData)
     {
-        var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(runtimeData);
-        var it = System.IntPtr.Zero;
+        var argument = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(runtimeData);
+        var exception = System.IntPtr.Zero;
         // il2cpp_runtime_invoke takes an array of argument pointers, so the address of the one
         // local pointer serves as an array of length one.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GPUInstancer.CrowdAnimations.GPUICrowdUtility.NativeMethodInfoPtr_SetAnimationData_Public_Static_Void_GPUICrowdRuntimeData_0, System.IntPtr.Zero, (void**)&intPtr, out it);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GPUInstancer.CrowdAnimations.GPUICrowdUtility.NativeMethodInfoPtr_SetAnimationData_Public_Static_Void_GPUICrowdRuntimeData_0, System.IntPtr.Zero, (void**)&argument, out exception);
         // RaiseExceptionIfNecessary throws a managed exception when the native call left a
-        // non-zero exception pointer in it, and does nothing when it stayed zero.
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(it);
+        // non-zero exception pointer in exception, and does nothing when it stayed zero.
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -175,10 +175,10 @@ public static class GPUICrowdUtility
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 3434898, RefRangeEnd = 3434900, XrefRangeStart = 3434792, XrefRangeEnd = 3434898, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void SetAppendBuffers(GPUICrowdRuntimeData runtimeData)
     {
-        var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(runtimeData);
-        var it = System.IntPtr.Zero;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GPUInstancer.CrowdAnimations.GPUICrowdUtility.NativeMethodInfoPtr_SetAppendBuffers_Public_Static_Void_GPUICrowdRuntimeData_0, System.IntPtr.Zero, (void**)&intPtr, out it);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(it);
+        var argument = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(runtimeData);
+        var exception = System.IntPtr.Zero;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GPUInstancer.CrowdAnimations.GPUICrowdUtility.NativeMethodInfoPtr_SetAppendBuffers_Public_Static_Void_GPUICrowdRuntimeData_0, System.IntPtr.Zero, (void**)&argument, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -188,10 +188,10 @@ public static class GPUICrowdUtility
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 3434929, RefRangeEnd = 3434930, XrefRangeStart = 3434900, XrefRangeEnd = 3434929, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void SetMeshUVs(GPUICrowdRuntimeData runtimeData)
     {
-        var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(runtimeData);
-        var it = System.IntPtr.Zero;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GPUInstancer.CrowdAnimations.GPUICrowdUtility.NativeMethodInfoPtr_SetMeshUVs_Public_Static_Void_GPUICrowdRuntimeData_0, System.IntPtr.Zero, (void**)&intPtr, out it);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(it);
+        var argument = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(runtimeData);
+        var exception = System.IntPtr.Zero;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GPUInstancer.CrowdAnimations.GPUICrowdUtility.NativeMethodInfoPtr_SetMeshUVs_Public_Static_Void_GPUICrowdRuntimeData_0, System.IntPtr.Zero, (void**)&argument, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -203,15 +203,15 @@ public static class GPUICrowdUtility
     {
         // Two arguments go into a stack array in declaration order, originalMesh at index 0 and
         // smd at index 1, because the native method reads its parameters by position.
-        var intPtrArray = stackalloc System.IntPtr[2];
-        *intPtrArray = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(originalMesh);
-        *(intPtrArray + (nint)1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(smd);
-        var it = System.IntPtr.Zero;
-        var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GPUInstancer.CrowdAnimations.GPUICrowdUtility.NativeMethodInfoPtr_GenerateMeshWithUVs_Public_Static_Mesh_Mesh_GPUISkinnedMeshData_0, System.IntPtr.Zero, (void**)intPtrArray, out it);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(it);
+        var arguments = stackalloc System.IntPtr[2];
+        *arguments = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(originalMesh);
+        *(arguments + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(smd);
+        var exception = System.IntPtr.Zero;
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GPUInstancer.CrowdAnimations.GPUICrowdUtility.NativeMethodInfoPtr_GenerateMeshWithUVs_Public_Static_Mesh_Mesh_GPUISkinnedMeshData_0, System.IntPtr.Zero, (void**)arguments, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero return becomes null; otherwise the returned native Mesh is wrapped through the
         // pool.
-        return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Mesh>(intPtr);
+        return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Mesh>(result);
     }
 
     /// <summary>
@@ -223,12 +223,12 @@ public static class GPUICrowdUtility
     {
         // The order prototype then runtimeData matches the native signature, so swapping the two
         // slots would hand each object to the wrong parameter.
-        var intPtrArray = stackalloc System.IntPtr[2];
-        *intPtrArray = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(prototype);
-        *(intPtrArray + (nint)1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(runtimeData);
-        var it = System.IntPtr.Zero;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GPUInstancer.CrowdAnimations.GPUICrowdUtility.NativeMethodInfoPtr_ReadBakedBoneDataFromTexture_Public_Static_Void_GPUICrowdPrototype_GPUICrowdRuntimeData_0, System.IntPtr.Zero, (void**)intPtrArray, out it);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(it);
+        var arguments = stackalloc System.IntPtr[2];
+        *arguments = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(prototype);
+        *(arguments + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(runtimeData);
+        var exception = System.IntPtr.Zero;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GPUInstancer.CrowdAnimations.GPUICrowdUtility.NativeMethodInfoPtr_ReadBakedBoneDataFromTexture_Public_Static_Void_GPUICrowdPrototype_GPUICrowdRuntimeData_0, System.IntPtr.Zero, (void**)arguments, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -239,11 +239,11 @@ public static class GPUICrowdUtility
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3435050, XrefRangeEnd = 3435058, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe GPUInstancer.CrowdAnimations.GPUICrowdAnimationData GenerateCrowdAnimationData(GPUInstancer.CrowdAnimations.GPUICrowdPrototype prototype)
     {
-        var intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(prototype);
-        var it = System.IntPtr.Zero;
-        var intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GPUInstancer.CrowdAnimations.GPUICrowdUtility.NativeMethodInfoPtr_GenerateCrowdAnimationData_Public_Static_GPUICrowdAnimationData_GPUICrowdPrototype_0, System.IntPtr.Zero, (void**)&intPtr1, out it);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(it);
-        return intPtr2 == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GPUInstancer.CrowdAnimations.GPUICrowdAnimationData>(intPtr2);
+        var argument = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(prototype);
+        var exception = System.IntPtr.Zero;
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GPUInstancer.CrowdAnimations.GPUICrowdUtility.NativeMethodInfoPtr_GenerateCrowdAnimationData_Public_Static_GPUICrowdAnimationData_GPUICrowdPrototype_0, System.IntPtr.Zero, (void**)&argument, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GPUInstancer.CrowdAnimations.GPUICrowdAnimationData>(result);
     }
 
     /// <summary>
@@ -253,13 +253,13 @@ public static class GPUICrowdUtility
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 12196, RefRangeEnd = 12329, XrefRangeStart = 12196, XrefRangeEnd = 12329, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe bool IsShaderInstanced(UnityEngine.Shader shader)
     {
-        var intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(shader);
-        var it = System.IntPtr.Zero;
-        var intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GPUInstancer.CrowdAnimations.GPUICrowdUtility.NativeMethodInfoPtr_IsShaderInstanced_Public_Static_Boolean_Shader_0, System.IntPtr.Zero, (void**)&intPtr1, out it);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(it);
+        var argument = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(shader);
+        var exception = System.IntPtr.Zero;
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GPUInstancer.CrowdAnimations.GPUICrowdUtility.NativeMethodInfoPtr_IsShaderInstanced_Public_Static_Boolean_Shader_0, System.IntPtr.Zero, (void**)&argument, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // As in the nested predicate, the boolean result arrives boxed and is read through the
         // pointer il2cpp_object_unbox returns.
-        return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>
@@ -270,10 +270,10 @@ public static class GPUICrowdUtility
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3435058, XrefRangeEnd = 3435101, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void GenerateInstancedShadersForGameObject(GPUInstancer.GPUInstancerPrototype prototype)
     {
-        var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(prototype);
-        var it = System.IntPtr.Zero;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GPUInstancer.CrowdAnimations.GPUICrowdUtility.NativeMethodInfoPtr_GenerateInstancedShadersForGameObject_Public_Static_Void_GPUInstancerPrototype_0, System.IntPtr.Zero, (void**)&intPtr, out it);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(it);
+        var argument = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(prototype);
+        var exception = System.IntPtr.Zero;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GPUInstancer.CrowdAnimations.GPUICrowdUtility.NativeMethodInfoPtr_GenerateInstancedShadersForGameObject_Public_Static_Void_GPUInstancerPrototype_0, System.IntPtr.Zero, (void**)&argument, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -284,14 +284,14 @@ public static class GPUICrowdUtility
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 3435112, RefRangeEnd = 3435114, XrefRangeStart = 3435101, XrefRangeEnd = 3435112, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe UnityEngine.Transform FindDeepChild(this UnityEngine.Transform aParent, string aName)
     {
-        var intPtrArray = stackalloc System.IntPtr[2];
-        *intPtrArray = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(aParent);
-        *(intPtrArray + (nint)1) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(aName);
-        var it = System.IntPtr.Zero;
-        var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GPUInstancer.CrowdAnimations.GPUICrowdUtility.NativeMethodInfoPtr_FindDeepChild_Public_Static_Transform_Transform_String_0, System.IntPtr.Zero, (void**)intPtrArray, out it);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(it);
+        var arguments = stackalloc System.IntPtr[2];
+        *arguments = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(aParent);
+        *(arguments + 1) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(aName);
+        var exception = System.IntPtr.Zero;
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GPUInstancer.CrowdAnimations.GPUICrowdUtility.NativeMethodInfoPtr_FindDeepChild_Public_Static_Transform_Transform_String_0, System.IntPtr.Zero, (void**)arguments, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero pointer from the native call becomes null; otherwise the found Transform is
         // wrapped through the pool.
-        return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Transform>(intPtr);
+        return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Transform>(result);
     }
 }
