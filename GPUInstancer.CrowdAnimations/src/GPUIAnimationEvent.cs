@@ -160,8 +160,7 @@ public class GPUIAnimationEvent : UnityEvent<GPUICrowdPrefab, float, int, string
 		// The parameterless native constructor takes no arguments, so a null argument array is
 		// passed.
 		IntPtr exceptionPtr = default(IntPtr);
-		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 

@@ -228,15 +228,14 @@ namespace GPUInstancer.CrowdAnimations
                     // The result is discarded; the call only makes sure this wrapper points at a
                     // native object before the invoke.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr ___exception;
+                    IntPtr exception;
                     // The getter takes no parameters, so a null argument array is passed.
-                    IntPtr* ___args = null;
-                    var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isInTransition_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exception);
+                    var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isInTransition_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     // Converts a native exception into a managed throw before the result is used.
-                    Il2CppException.RaiseExceptionIfNecessary(___exception);
+                    Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The bool comes back boxed; unboxing gives a pointer to its payload, which is
                     // read as one bool.
-                    return *(bool*)IL2CPP.il2cpp_object_unbox(___ret);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(result);
                 }
             }
         }
@@ -249,11 +248,10 @@ namespace GPUInstancer.CrowdAnimations
         [CachedScanResults(RefRangeStart = 3433332, RefRangeEnd = 3433335, XrefRangeStart = 3433314, XrefRangeEnd = 3433332, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe GPUICrowdAnimator() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GPUICrowdAnimator>.NativeClassPtr))
         {
-            IntPtr ___exception;
-            IntPtr* ___args = null;
+            IntPtr exception;
             // Without this invoke the native fields would keep only their freshly allocated state.
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exception);
-            Il2CppException.RaiseExceptionIfNecessary(___exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(2)]
@@ -262,11 +260,10 @@ namespace GPUInstancer.CrowdAnimations
         {
             // Checks that this wrapper has a native object before the call.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ___exception;
-            IntPtr* ___args = null;
+            IntPtr exception;
             // Takes no arguments and returns nothing, so the return value goes unused.
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetAnimator_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exception);
-            Il2CppException.RaiseExceptionIfNecessary(___exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetAnimator_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(2)]
@@ -274,15 +271,15 @@ namespace GPUInstancer.CrowdAnimations
         public unsafe void RemoveFromTransitioningAnimatorsSwapBack(GPUICrowdRuntimeData runtimeData)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ___exception;
+            IntPtr exception;
             // One slot for the single argument, allocated on the stack for this call only.
-            IntPtr* ___args = stackalloc IntPtr[1];
+            IntPtr* args = stackalloc IntPtr[1];
             // The argument is passed as its native object pointer, not as the managed wrapper.
-            ___args[0] = IL2CPP.Il2CppObjectBaseToPtr(runtimeData);
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveFromTransitioningAnimatorsSwapBack_Public_Void_GPUICrowdRuntimeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exception);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(runtimeData);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveFromTransitioningAnimatorsSwapBack_Public_Void_GPUICrowdRuntimeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Any native exception surfaces here as a managed one, after the native call has
             // returned.
-            Il2CppException.RaiseExceptionIfNecessary(___exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(1)]
@@ -290,16 +287,16 @@ namespace GPUInstancer.CrowdAnimations
         public unsafe float GetClipTime(GPUICrowdRuntimeData runtimeData, AnimationClip animationClip)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ___exception;
+            IntPtr exception;
             // Two slots, filled in the native signature's order; swapping them would hand each
             // parameter the wrong object.
-            IntPtr* ___args = stackalloc IntPtr[2];
-            ___args[0] = IL2CPP.Il2CppObjectBaseToPtr(runtimeData);
-            ___args[1] = IL2CPP.Il2CppObjectBaseToPtr(animationClip);
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetClipTime_Public_Single_GPUICrowdRuntimeData_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exception);
-            Il2CppException.RaiseExceptionIfNecessary(___exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(runtimeData);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(animationClip);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetClipTime_Public_Single_GPUICrowdRuntimeData_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The float result is boxed natively and unboxed here.
-            return *(float*)IL2CPP.il2cpp_object_unbox(___ret);
+            return *(float*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]
@@ -307,16 +304,16 @@ namespace GPUInstancer.CrowdAnimations
         public unsafe GPUIAnimationClipData GetClipData(GPUICrowdRuntimeData runtimeData, AnimationClip animationClip)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ___exception;
+            IntPtr exception;
             // Same argument layout as GetClipTime: runtime data first, clip second.
-            IntPtr* ___args = stackalloc IntPtr[2];
-            ___args[0] = IL2CPP.Il2CppObjectBaseToPtr(runtimeData);
-            ___args[1] = IL2CPP.Il2CppObjectBaseToPtr(animationClip);
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetClipData_Public_GPUIAnimationClipData_GPUICrowdRuntimeData_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exception);
-            Il2CppException.RaiseExceptionIfNecessary(___exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(runtimeData);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(animationClip);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetClipData_Public_GPUIAnimationClipData_GPUICrowdRuntimeData_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // Dereferencing copies the struct out of the boxed result, so changes to the returned
             // value don't reach native memory.
-            return *(GPUIAnimationClipData*)IL2CPP.il2cpp_object_unbox(___ret);
+            return *(GPUIAnimationClipData*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>

@@ -48,7 +48,7 @@ namespace GPUInstancer.CrowdAnimations
             // with no arguments to run its initialization. Any exception it throws is raised again
             // here as a managed exception.
             nint exception;
-            IL2CPP.il2cpp_runtime_invoke(constructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(constructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

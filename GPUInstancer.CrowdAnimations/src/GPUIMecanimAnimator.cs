@@ -21,12 +21,11 @@ namespace GPUInstancer.CrowdAnimations
         [CallerCount(1)][CachedScanResults(RefRangeStart = 3433626, RefRangeEnd = 3433627, XrefRangeStart = 3433619, XrefRangeEnd = 3433626, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe GPUIMecanimAnimator() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GPUIMecanimAnimator>.NativeClassPtr))
         {
-            IntPtr* __args = null;
-            IntPtr __exception_0 = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception_0);
+            IntPtr exception = default;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // Any exception the native constructor raised is rethrown here as a managed exception,
             // so a failed construction does not go unnoticed.
-            Il2CppException.RaiseExceptionIfNecessary(__exception_0);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         public unsafe GPUIAnimatorState animatorState
         {

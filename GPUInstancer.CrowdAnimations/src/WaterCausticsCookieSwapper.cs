@@ -75,7 +75,7 @@ public class WaterCausticsCookieSwapper : MonoBehaviour
         nint exception;
         // Calls the native Awake with no arguments; any native exception comes back through the
         // out parameter instead of unwinding managed code.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, self, (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, self, null, out exception);
         // Rethrows a captured native exception as a managed one; when none was captured the call
         // simply returns.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -88,7 +88,7 @@ public class WaterCausticsCookieSwapper : MonoBehaviour
         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
         // The native call returns an object pointer or zero.
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_animateCookies_Private_IEnumerator_0, self, (void**)null, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_animateCookies_Private_IEnumerator_0, self, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero result maps to null, and any other pointer is handed to Il2CppObjectPool, which
         // supplies the managed wrapper for that native object.
@@ -105,7 +105,7 @@ public class WaterCausticsCookieSwapper : MonoBehaviour
     {
         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, self, (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, self, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -252,7 +252,7 @@ public class WaterCausticsCookieSwapper : MonoBehaviour
         {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, self, (void**)null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -267,7 +267,7 @@ public class WaterCausticsCookieSwapper : MonoBehaviour
             nint exception;
             // il2cpp_runtime_invoke returns value-type results boxed, so the bool has to be
             // unboxed before it can be read.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, self, (void**)null, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -284,7 +284,7 @@ public class WaterCausticsCookieSwapper : MonoBehaviour
             {
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, self, (void**)null, out exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Null for a zero pointer, otherwise a pooled managed wrapper typed as a plain
                 // object.
@@ -302,7 +302,7 @@ public class WaterCausticsCookieSwapper : MonoBehaviour
         {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, self, (void**)null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -318,7 +318,7 @@ public class WaterCausticsCookieSwapper : MonoBehaviour
             {
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, self, (void**)null, out exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
             }
