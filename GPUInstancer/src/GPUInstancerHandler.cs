@@ -190,9 +190,9 @@ namespace GPUInstancer
             int count = 0;
             foreach (Transform child in transform)
             {
-                var gpu = child.GetComponent<GPUInstancerPrefab>();
+                var prefab = child.GetComponent<GPUInstancerPrefab>();
 
-                if (gpu == null)
+                if (prefab == null)
                     continue;
 
                 if (child.localScale.x < 0 || child.localScale.y < 0 || child.localScale.z < 0)

@@ -57,22 +57,22 @@ namespace GPUInstancer
                     bufferDirty = true;
                 }
 
-                int c = 0;
+                int searchStart = 0;
 
                 for (int i = 0; i < newDescriptor.instances.Count; i++)
                 {
-                    if (existingDescriptor.instances.IndexOf(Matrix4x4.zero, c) < 0)
+                    if (existingDescriptor.instances.IndexOf(Matrix4x4.zero, searchStart) < 0)
                     {
                         IncreaseBuffer(existingDescriptor.instances, bufferSize / 2);
                         bufferDirty = true;
                     }
 
-                    for (int n = c; n < existingDescriptor.instances.Count; n++)
+                    for (int n = searchStart; n < existingDescriptor.instances.Count; n++)
                     {
                         if (existingDescriptor.instances[n] == Matrix4x4.zero)
                         {
                             existingDescriptor.instances[n] = newDescriptor.instances[i];
-                            c = n + 1;
+                            searchStart = n + 1;
 
                             break;
                         }
